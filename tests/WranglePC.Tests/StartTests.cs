@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WranglePC.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void Form1LoadMakesTheCacheAndClosesTheSplash()
+        {
+            string cache = Path.Combine(Application.StartupPath, "User Data", "Cache");
+            Directory.CreateDirectory(Path.GetDirectoryName(cache));
+            Global.deleteCache();
+            var splashScreen = Program.ShowSplashScreen();
+            using (var form = new Form1(splashScreen, 0))
+            {
+                form.Show();
+                Assert.True(File.Exists(cache));
+                Assert.True(splashScreen.Join(10000));
+            }
+        }
+
+        [Fact]
+        public void HiddenForm1ShowsOnWmShowMe()
+        {
+            using (var form = new Form1(null, 1))
+            {
+                form.Show();
+                Assert.False(form.Visible);
+                Assert.False(form.ShowInTaskbar);
+
+                var m = Message.Create(form.Handle, NativeMethods.WM_SHOWME, IntPtr.Zero, IntPtr.Zero);
+                typeof(Form1).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { m });
+                Assert.True(form.Visible);
+                Assert.True(form.ShowInTaskbar);
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
+            }
+        }
+
+        [Fact]
+        public void WmShowMeIsTheSameNumberForTheSameName()
+        {
+            int number = NativeMethods.RegisterWindowMessage("WM_SHOWME");
+            Assert.Equal(NativeMethods.WM_SHOWME, number);
+            Assert.InRange(number, 0xC000, 0xFFFF);
+        }
+    }
+}
