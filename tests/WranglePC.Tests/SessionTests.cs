@@ -18,9 +18,14 @@ namespace WranglePC.Tests
         [Fact]
         public void FreshInstallIsLoggedOut()
         {
-            Properties.Settings.Default.Reset();
+            // The session values as a fresh install has them (Reset keeps the old values on Mono).
+            foreach (var name in new[] { "uid", "AUTH", "KEY" })
+                Properties.Settings.Default[name] = Properties.Settings.Default.Properties[name].DefaultValue;
+            Properties.Settings.Default.Save();
             Assert.False(Global.isLoggedIn());
-            Assert.Equal("", Common.uid);
+            // Through a lambda, so that Common is first touched here, not when the test is compiled.
+            Func<string> uid = () => Common.uid;
+            Assert.Equal("", uid());
         }
     }
 }
