@@ -120,7 +120,7 @@ namespace WranglePC
         {
             try
             {
-                WrangleCore.CategoryFields[] cats = await Global.client.get_all_categoryAsync();
+                WrangleCore.CategoryFields[] cats = await Task.Run(() => Global.client.get_all_category());
                 List<WrangleCore.CategoryFields> catsList = cats.ToList<WrangleCore.CategoryFields>();
 
 
@@ -173,7 +173,9 @@ namespace WranglePC
         public static void setServiceClient()
         {
             NetworkCredential myNetworkCredential = new NetworkCredential("asp", "<service-password>");
-            client = new WrangleCore.Service1Client();
+            // CONS, when set, is the service's address in place of the one in App.config.
+            client = String.IsNullOrEmpty(Properties.Settings.Default.CONS) ? new WrangleCore.Service1Client()
+                : new WrangleCore.Service1Client(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(Properties.Settings.Default.CONS));
             client.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
             client.ClientCredentials.Windows.ClientCredential = myNetworkCredential;
         }
@@ -201,9 +203,8 @@ namespace WranglePC
 
             foreach (string category in Properties.Settings.Default.Categories)
             {
-                // Field 0 goes to CategoryName and field 1 to CategoryId, the reverse of the order
-                // written in setCategories.
-                CatFieldsList.Add(new WrangleCore.CategoryFields() { CategoryName = category.Split(',')[0], CategoryId = category.Split(',')[1] });
+                // Field 0 is the id and field 1 the name, as written in setCategories.
+                CatFieldsList.Add(new WrangleCore.CategoryFields() { CategoryId = category.Split(',')[0], CategoryName = category.Split(',')[1] });
             }
 
             return CatFieldsList;
@@ -423,7 +424,7 @@ namespace WranglePC
         {
             if (File.Exists(Path.Combine(Application.StartupPath, "User Data", "Avatars", id + ".jpg")))
                 return Image.FromFile(Path.Combine(Application.StartupPath, "User Data", "Avatars", id + ".jpg"));
-            var email = await Global.client.getAuthEmailAsync(id);
+            var email = await Task.Run(() => Global.client.getAuthEmail(id));
             if (email != null)
             {
                 // Gravatar takes the MD5 hex of the trimmed, lower-case email.

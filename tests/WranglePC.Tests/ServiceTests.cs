@@ -1,0 +1,98 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace WranglePC.Tests
+{
+    [Collection("service")]
+    public class ServiceTests
+    {
+        private readonly ServiceFixture service;
+
+        public ServiceTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        [Fact]
+        public void ConnectToWrangleUsesTheStoredAddress()
+        {
+            Global.setConnectionString("  " + service.Address + " ");
+            Properties.Settings.Default.Reload();
+            Assert.Equal(service.Address, Properties.Settings.Default.CONS);
+
+            Global.client = null;
+            Assert.Equal(0, Global.ConnectToWrangle());
+            Assert.Equal(new Uri(service.Address), Global.client.Endpoint.Address.Uri);
+            service.WaitFor("ChangeModeTo(131914)");
+        }
+
+        [Fact]
+        public void GetCategoriesGivesTheServiceCategories()
+        {
+            Properties.Settings.Default.Categories.Clear();
+            Properties.Settings.Default.Save();
+            Global.getCategories();
+
+            // The refresh is not awaited, so the next call sees it once it is saved. That call's own
+            // refresh is made to fail (aborted client), so that it can't race with the reading.
+            for (int i = 0; i < 100 && Properties.Settings.Default.Categories.Count < 2; i++)
+                Thread.Sleep(100);
+            Thread.Sleep(500);
+            Global.client.Abort();
+            var categories = Global.getCategories();
+            Global.setServiceClient();
+            Assert.Equal(new[] { "7:Science", "9:Art" }, categories.Select(c => c.CategoryId + ":" + c.CategoryName));
+        }
+
+        [Fact]
+        public void SessionKeepsTheCredentialsEncrypted()
+        {
+            Global.createSession("alice", "secret");
+            Assert.NotEqual("alice", Properties.Settings.Default.AUTH);
+            Assert.NotEqual("secret", Properties.Settings.Default.KEY);
+            Assert.Equal("u1", CipherOPS.DecryptStringAES(Properties.Settings.Default.uid, "<session-key-passphrase>"));
+            Assert.True(Global.isLoggedIn());
+            Assert.Equal("alice", Global.getSessionAuth());
+            Assert.Equal("secret", Global.getSessionKey());
+
+            Global.Logout();
+            Assert.False(Global.isLoggedIn());
+        }
+
+        [Fact]
+        public void TopicImageIsDownloadedOnceFromTheServiceUrl()
+        {
+            string file = Path.Combine(ServiceFixture.UserData, "Topic Images", "t1.png");
+            File.Delete(file);
+            int asked = service.Count("getImage(t1)");
+
+            Assert.Equal(new Size(3, 2), Global.getTopicImage("t1").Size);
+            Assert.True(File.Exists(file));
+            Assert.Equal(new Size(3, 2), Global.getTopicImage("t1").Size);
+            Assert.Equal(asked + 1, service.Count("getImage(t1)"));
+        }
+
+        [Fact]
+        public void TopicImageFallsBackWithoutADownload()
+        {
+            Assert.Null(Global.getTopicImage("t2"));
+            Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t3"), Properties.Resources.No_Image));
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task AvatarComesFromTheFileOrIsNoImage()
+        {
+            string file = Path.Combine(ServiceFixture.UserData, "Avatars", "u9.jpg");
+            using (var avatar = new Bitmap(5, 4))
+                avatar.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Assert.Equal(new Size(5, 4), (await Global.getAvatar("u9")).Size);
+
+            Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)await Global.getAvatar("u2"), Properties.Resources.No_Image));
+            service.WaitFor("getAuthEmail(u2)");
+        }
+    }
+}
