@@ -224,6 +224,7 @@ namespace WranglePC
 
             }
             ex_logs.Add(DateTime.Today + " :=> " + e.Message + " | " + e.StackTrace);
+            File.AppendAllLines("ERROR.LOG", ex_logs);
 
         }
     }

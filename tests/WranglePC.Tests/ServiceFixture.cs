@@ -38,7 +38,7 @@ namespace WranglePC.Tests
             File.WriteAllText(data, "<wrangle>" +
                 "<category id='7' name='Science' /><category id='9' name='Art' />" +
                 "<user uid='u1' name='alice' email='alice@example.com' /><user uid='u2' name='bob' />" +
-                "<topic TopicID='t1' Title='Cars' Description='a\r\nb' UserID='u1' DateOfCreation='2026-11-02' Supporters='12' Opposers='7' Views='140' ReplyTo='0' ConclusionDate='2026-12-31' SerialNumber='5' image='" + WebBase + "image.png' />" +
+                "<topic TopicID='t1' Title='Cars' Description='a&#13;&#10;b' UserID='u1' DateOfCreation='2026-11-02' Supporters='12' Opposers='7' Views='140' ReplyTo='0' ConclusionDate='2026-12-31' SerialNumber='5' image='" + WebBase + "image.png' />" +
                 "<topic TopicID='t2' Title='Work' Description='home' UserID='u2' DateOfCreation='2026-11-20' Supporters='3' Opposers='1' Views='25' ReplyTo='t1' SerialNumber='6' />" +
                 "<topic TopicID='t3' image='http://localhost:" + FreePort() + "/gone.png' />" +
                 "<topic TopicID='t4' image='" + WebBase + "page.html' />" +
