@@ -42,24 +42,26 @@ namespace WranglePC
 
         public static string[] getTopicFromCache()
         {
-            // Order matches writeTopicToCache: title, description, image, category. An empty
-            // element yields no text node, so the later values shift one slot earlier.
+            // Order matches writeTopicToCache: title, description, image, category.
             String[] b = new string[4];
             int i = b.Length;
             using (XmlTextReader reader = new XmlTextReader(Path.Combine(Application.StartupPath, "User Data", "TOPICDATA.XML")))
             {
+                // Indentation that Save puts inside an empty element is not a value.
+                reader.WhitespaceHandling = WhitespaceHandling.None;
                 while (reader.Read())
                 {
                     if (i >= 1)
                     {
                         switch (reader.NodeType)
                         {
-                            case XmlNodeType.Text:
+                            case XmlNodeType.Element:
                                 {
-                                    // Fills b front to back: with i starting at 4, the first text
-                                    // node lands in b[0] and the fourth in b[3]; later text nodes
-                                    // are ignored and missing ones stay null.
-                                    b[b.Length - i--] = reader.Value;
+                                    // Fills b front to back from the elements under DATA (depth
+                                    // 2): with i starting at 4, the first lands in b[0] and the
+                                    // fourth in b[3]; an empty element gives an empty string.
+                                    if (reader.Depth == 2)
+                                        b[b.Length - i--] = reader.ReadString();
                                 }
                                 break;
                         }
@@ -217,11 +219,10 @@ namespace WranglePC
         /// <returns>Returns true if URL is valid, otherwise false</returns>
         public bool isUrlValid(string URL)
         {
-            // The constructor throws UriFormatException on a relative or malformed URL before
-            // TryCreate runs, so false comes back only for a valid absolute URL whose scheme is
-            // not plain http; https is rejected.
-            Uri uriResult = new Uri(URL);
-            bool result = Uri.TryCreate(uriResult.ToString(), UriKind.Absolute, out uriResult)
+            // A relative or malformed URL gives false, as does a scheme other than plain http;
+            // https is rejected.
+            Uri uriResult;
+            bool result = Uri.TryCreate(URL, UriKind.Absolute, out uriResult)
                 && uriResult.Scheme == Uri.UriSchemeHttp;
             return result;
         }
@@ -300,9 +301,8 @@ namespace WranglePC
             // below.
             curTimeZone.ToLocalTime(DT);
             TimeSpan sp = new TimeSpan(DateTime.UtcNow.Ticks - DT.Ticks);
-            // Math.Abs makes future times read as past ones; delta is never negative, so "not yet"
-            // is never returned.
-            double delta = Math.Abs(sp.TotalSeconds);
+            // A future time gives a negative delta, which reads "not yet".
+            double delta = sp.TotalSeconds;
 
             if (delta < 0)
             {
@@ -407,8 +407,6 @@ namespace WranglePC
             // The file extension comes from the URL, so a URL with a query string or no extension
             // gives an odd file name.
             int status = Global.DownloadRemoteImageFile(url, Path.Combine(Application.StartupPath, "User Data", "Topic Images", tid + Path.GetExtension(url)));
-            // On a non-image response, download still returns 0 and writes no file, so the
-            // FromFile below throws.
             if (status == -1)
                 return Properties.Resources.No_Image;
             return Image.FromFile(Path.Combine(Application.StartupPath, "User Data", "Topic Images", tid + Path.GetExtension(url)));
@@ -452,14 +450,16 @@ namespace WranglePC
         }
 
         /// <summary>
-        /// Keeps the source pixel format by copying raw scanlines, stride times height bytes. The
-        /// palette is not copied, so an indexed source keeps the new bitmap's default palette.
+        /// Keeps the source pixel format by copying raw scanlines, stride times height bytes, and an
+        /// indexed source's palette.
         /// </summary>
         public static Image CreateIndexedImage(string path)
         {
             using (var src = (Bitmap)Image.FromFile(path))
             {
                 var bmp = new Bitmap(src.Width, src.Height, src.PixelFormat);
+                if ((src.PixelFormat & PixelFormat.Indexed) != 0)
+                    bmp.Palette = src.Palette;
                 var bmd1 = src.LockBits(new Rectangle(0, 0, src.Width, src.Height), ImageLockMode.ReadOnly, src.PixelFormat);
                 var bmd2 = bmp.LockBits(new Rectangle(0, 0, src.Width, src.Height), ImageLockMode.WriteOnly, bmp.PixelFormat);
                 CopyMemory(bmd2.Scan0, bmd1.Scan0, (uint)(bmd1.Stride * bmd1.Height));
@@ -470,8 +470,7 @@ namespace WranglePC
         }
 
         /// <summary>
-        /// Returns -1 on any exception, otherwise 0, including when the response was skipped as not
-        /// an image.
+        /// Returns -1 on any exception or when the response is not an image, otherwise 0.
         /// </summary>
         private static int DownloadRemoteImageFile(string uri, string fileName)
         {
@@ -505,6 +504,8 @@ namespace WranglePC
                         } while (bytesRead != 0);
                     }
                 }
+                else
+                    return -1;
             }
             catch (Exception)
             {

@@ -81,6 +81,24 @@ namespace WranglePC.Tests
         {
             Assert.Null(Global.getTopicImage("t2"));
             Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t3"), Properties.Resources.No_Image));
+            // t4's URL answers with a page, not an image.
+            Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t4"), Properties.Resources.No_Image));
+        }
+
+        [Fact]
+        public void CacheFileAndDownload()
+        {
+            string cache = Path.Combine(ServiceFixture.UserData, "Cache");
+            Global.createCache();
+            Assert.True(File.Exists(cache));
+            Global.deleteCache();
+            Assert.False(File.Exists(cache));
+
+            string file = Path.Combine(Path.GetTempPath(), "downloaded.html");
+            Global.downloadFile(service.WebBase + "page.html", file);
+            for (int i = 0; i < 100 && !(File.Exists(file) && new FileInfo(file).Length > 0); i++)
+                Thread.Sleep(100);
+            Assert.Equal("<html>not an image</html>", File.ReadAllText(file));
         }
 
         [Fact]
