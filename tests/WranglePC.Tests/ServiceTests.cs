@@ -33,7 +33,10 @@ namespace WranglePC.Tests
         [Fact]
         public void GetCategoriesGivesTheServiceCategories()
         {
-            Properties.Settings.Default.Categories.Clear();
+            // An empty list, assigned as the program loads it from WranglePC.exe.config at start
+            // (Mono reads no such file in the test host, and saves no in-place change of a list
+            // that is still at its default).
+            Properties.Settings.Default.Categories = new System.Collections.Specialized.StringCollection();
             Properties.Settings.Default.Save();
             Global.getCategories();
 
