@@ -105,7 +105,7 @@ namespace WranglePC.Tests
         public void Dispose()
         {
             service.Kill();
-            web.Stop();
+            web.Abort();
         }
     }
 
