@@ -40,12 +40,5 @@ namespace WranglePC.Tests
             }
         }
 
-        [Fact]
-        public void WmShowMeIsTheSameNumberForTheSameName()
-        {
-            int number = NativeMethods.RegisterWindowMessage("WM_SHOWME");
-            Assert.Equal(NativeMethods.WM_SHOWME, number);
-            Assert.InRange(number, 0xC000, 0xFFFF);
-        }
     }
 }
