@@ -39,6 +39,5 @@ namespace WranglePC.Tests
                 Assert.Equal(FormWindowState.Normal, form.WindowState);
             }
         }
-
     }
 }
