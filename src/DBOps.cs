@@ -138,7 +138,7 @@ namespace WranglePC
                         // A cached topic has no serial number of its own, so it is always reported
                         // as 0.
                         t.SerialNumber =  0;
-                        t.ConclusionDate = dr.GetString(11);
+                        t.ConclusionDate = dr.IsDBNull(11) ? null : dr.GetString(11);
                     }
                     conn.Close();
 
@@ -147,7 +147,8 @@ namespace WranglePC
                 catch (Exception ex)
                 {
                     LogException(ex);
-                    getTopicByID(topicID);
+                    // A topic that can't be read locally is fetched from the service instead.
+                    t = WrangleCoreClient.getTopicByID(topicID);
                 }
             }
             else

@@ -14,5 +14,5 @@ CREATE TABLE discussions (
     replyto nvarchar(100) NOT NULL,
     category nvarchar(100) NULL,
     image nvarchar(500) NULL,
-    conDate nvarchar(100) NOT NULL DEFAULT ''
+    conDate nvarchar(100) NULL
 );

@@ -87,5 +87,7 @@ namespace System.Data.SqlServerCe
         public string GetString(int ordinal) { return inner.GetString(ordinal); }
 
         public long GetInt64(int ordinal) { return inner.GetInt64(ordinal); }
+
+        public bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
     }
 }

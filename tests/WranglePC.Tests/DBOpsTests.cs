@@ -37,7 +37,7 @@ namespace WranglePC.Tests
             typeof(DBOps).GetMethod("addTopicToLocal", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(db, new object[] { topic });
             Topic stored = db.getTopicByID("t9");
             Assert.Equal("a<br />b", stored.Description);
-            Assert.Equal("", stored.ConclusionDate);
+            Assert.Null(stored.ConclusionDate);
             Assert.Equal(0, service.Count("getTopicByID(t9)"));
         }
 
