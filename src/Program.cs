@@ -114,8 +114,8 @@ namespace WranglePC
 
         public static void CloseForm()
         {
-            // Closes the form from the caller's thread, not the one that created it.
-            ms_Splash.Close();
+            // The close runs on the splash's own thread, the one that created it.
+            ms_Splash.Invoke(new MethodInvoker(ms_Splash.Close));
         }
 
         public static Thread ShowSplashScreen()

@@ -15,11 +15,20 @@ namespace WranglePC.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(cache));
             Global.deleteCache();
             var splashScreen = Program.ShowSplashScreen();
-            using (var form = new Form1(splashScreen, 0))
+            // The splash lives on its own thread, so a close made from this one would throw.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
             {
-                form.Show();
-                Assert.True(File.Exists(cache));
-                Assert.True(splashScreen.Join(10000));
+                using (var form = new Form1(splashScreen, 0))
+                {
+                    form.Show();
+                    Assert.True(File.Exists(cache));
+                    Assert.True(splashScreen.Join(10000));
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
             }
         }
 
