@@ -219,11 +219,10 @@ namespace WranglePC
         /// <returns>Returns true if URL is valid, otherwise false</returns>
         public bool isUrlValid(string URL)
         {
-            // A relative or malformed URL gives false, as does a scheme other than plain http;
-            // https is rejected.
+            // A relative or malformed URL gives false, as does a scheme other than http or https.
             Uri uriResult;
             bool result = Uri.TryCreate(URL, UriKind.Absolute, out uriResult)
-                && uriResult.Scheme == Uri.UriSchemeHttp;
+                && (uriResult.Scheme == Uri.UriSchemeHttp || uriResult.Scheme == Uri.UriSchemeHttps);
             return result;
         }
 

@@ -45,7 +45,8 @@ namespace WranglePC.Tests
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", Global.getMd5Hash("abc"));
             var global = new Global();
             Assert.True(global.isUrlValid("http://example.com/a.png"));
-            Assert.False(global.isUrlValid("https://example.com/a.png"));
+            Assert.True(global.isUrlValid("https://example.com/a.png"));
+            Assert.False(global.isUrlValid("ftp://example.com/a.png"));
             Assert.False(global.isUrlValid("images/a.png"));
             Assert.False(global.isUrlValid("http://"));
         }
