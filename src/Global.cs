@@ -504,7 +504,10 @@ namespace WranglePC
                     }
                 }
                 else
+                {
+                    response.Close();
                     return -1;
+                }
             }
             catch (Exception)
             {

@@ -84,8 +84,13 @@ namespace WranglePC.Tests
         {
             Assert.Null(Global.getTopicImage("t2"));
             Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t3"), Properties.Resources.No_Image));
-            // t4's URL answers with a page, not an image.
-            Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t4"), Properties.Resources.No_Image));
+            // t4's URL answers with a page, not an image. Each such response is closed: left
+            // open, they hold the two connections allowed to the host, and the third call waits
+            // for its timeout.
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(Global.CompareResult.ciCompareOk, Global.CompareBitmapImages((Bitmap)Global.getTopicImage("t4"), Properties.Resources.No_Image));
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30));
         }
 
         [Fact]
