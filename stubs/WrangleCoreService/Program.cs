@@ -38,7 +38,6 @@ namespace WrangleCoreService
     public class Service1 : IService1
     {
         private readonly XElement data;
-        private int mode;
 
         public Service1(XElement data)
         {
@@ -58,7 +57,6 @@ namespace WrangleCoreService
         public void ChangeModeTo(int ModeNumber)
         {
             Console.WriteLine("ChangeModeTo({0})", ModeNumber);
-            mode = ModeNumber;
         }
 
         public CategoryFields[] get_all_category()
