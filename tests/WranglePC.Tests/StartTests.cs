@@ -35,6 +35,8 @@ namespace WranglePC.Tests
         [Fact]
         public void HiddenForm1ShowsOnWmShowMe()
         {
+            // Program.Main makes User Data before Form1, whose Load makes the cache file in it.
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "User Data"));
             using (var form = new Form1(null, 1))
             {
                 form.Show();
