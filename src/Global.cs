@@ -540,9 +540,7 @@ namespace WranglePC
         {
             MD5 md5 = System.Security.Cryptography.MD5.Create();
 
-            // Encoding.Default is the system ANSI code page, so non-ASCII input hashes differently
-            // across machines.
-            byte[] inputHash = md5.ComputeHash(Encoding.Default.GetBytes(input));
+            byte[] inputHash = md5.ComputeHash(Encoding.UTF8.GetBytes(input));
 
             StringBuilder hashValue = new StringBuilder();
 
@@ -600,7 +598,7 @@ namespace WranglePC
         public static void createCache()
         {
             if (!File.Exists(Path.Combine(Application.StartupPath, "User Data", "Cache")))
-                File.Create(Path.Combine(Application.StartupPath, "User Data", "Cache"));
+                File.Create(Path.Combine(Application.StartupPath, "User Data", "Cache")).Dispose();
         }
 
         /// <summary>
