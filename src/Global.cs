@@ -95,10 +95,8 @@ namespace WranglePC
             // Both bitmaps are encoded to bytes and hashed, so equal pixels stored in different
             // formats or encodings can still report ciPixelMismatch.
             var ic = new ImageConverter();
-            var img1 = new Byte[1];
-            img1 = (byte[])ic.ConvertTo(bmp1, img1.GetType());
-            var img2 = new Byte[1];
-            img2 = (byte[])ic.ConvertTo(bmp2, img2.GetType());
+            var img1 = (byte[])ic.ConvertTo(bmp1, typeof(byte[]));
+            var img2 = (byte[])ic.ConvertTo(bmp2, typeof(byte[]));
 
             SHA256Managed sha = new SHA256Managed();
             byte[] one = sha.ComputeHash(img1);
