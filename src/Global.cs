@@ -393,11 +393,10 @@ namespace WranglePC
         /// <returns>Image object cooresponding to topic image</returns>
         public static Image getTopicImage(string tid)
         {
-            // Directory.GetFiles already returns full paths, so Combine keeps file unchanged.
             // Image.FromFile keeps the file locked while the image lives.
             foreach (string file in Directory.GetFiles(System.IO.Path.Combine(Application.StartupPath, "User Data", "Topic Images")))
-                if (Path.GetFileNameWithoutExtension(Path.Combine(Application.StartupPath, "User Data", "Topic Images", file)).Equals(tid))
-                    return Image.FromFile(Path.Combine(Application.StartupPath, "User Data", "Topic Images", file));
+                if (Path.GetFileNameWithoutExtension(file).Equals(tid))
+                    return Image.FromFile(file);
 
             string url = Global.client.getImage(tid);
             if (url == null) return null;
