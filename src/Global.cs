@@ -43,8 +43,8 @@ namespace WranglePC
         public static string[] getTopicFromCache()
         {
             // Order matches writeTopicToCache: title, description, image, category.
-            String[] b = new string[4];
-            int i = b.Length;
+            String[] fields = new string[4];
+            int i = fields.Length;
             using (XmlTextReader reader = new XmlTextReader(Path.Combine(Application.StartupPath, "User Data", "TOPICDATA.XML")))
             {
                 // Indentation that Save puts inside an empty element is not a value.
@@ -57,11 +57,12 @@ namespace WranglePC
                         {
                             case XmlNodeType.Element:
                                 {
-                                    // Fills b front to back from the elements under DATA (depth
-                                    // 2): with i starting at 4, the first lands in b[0] and the
-                                    // fourth in b[3]; an empty element gives an empty string.
+                                    // Fills fields front to back from the elements under DATA
+                                    // (depth 2): with i starting at 4, the first lands in
+                                    // fields[0] and the fourth in fields[3]; an empty element
+                                    // gives an empty string.
                                     if (reader.Depth == 2)
-                                        b[b.Length - i--] = reader.ReadString();
+                                        fields[fields.Length - i--] = reader.ReadString();
                                 }
                                 break;
                         }
@@ -69,7 +70,7 @@ namespace WranglePC
                 }
             }
 
-            return b;
+            return fields;
         }
 
         public static void PlayNotificationSound()
